@@ -1,6 +1,8 @@
 namespace DIRECTORSHOCKWAVELib {
     using System;
+    using System.Collections.Generic;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
     
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -41,6 +43,20 @@ namespace DIRECTORSHOCKWAVELib {
         [System.Runtime.InteropServices.PreserveSigAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         void SetStatus([In()] [MarshalAs(UnmanagedType.BStr)] string statusMsg);
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_ShockwaveEvents), typeof(_ShockwaveEvents_EventProvider))]
+    public interface _ShockwaveEvents_Event {
+        
+        event _ShockwaveEvents_ExternalEventEventHandler ExternalEvent;
+        
+        event _ShockwaveEvents_ProgressEventHandler Progress;
+        
+        event _ShockwaveEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        
+        event _ShockwaveEvents_SetStatusEventHandler SetStatus;
     }
     
     /// <summary>
@@ -108,6 +124,75 @@ namespace DIRECTORSHOCKWAVELib {
     }
 
     /// <summary>
+    /// The runtime creates this provider over the player object when a program first handles one of
+    /// its events. Each handler gets a sink of its own, advised on the player's connection point for
+    /// _ShockwaveEvents, so removing a handler disconnects that sink alone.
+    /// </summary>
+    internal sealed class _ShockwaveEvents_EventProvider : _ShockwaveEvents_Event, IDisposable {
+        
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private IConnectionPoint m_ConnectionPoint;
+        
+        private List<_ShockwaveEvents_SinkHelper> m_aEventSinkHelpers = new List<_ShockwaveEvents_SinkHelper>();
+        
+        public _ShockwaveEvents_EventProvider(object pSrcCpc) {
+            m_ConnectionPointContainer = (IConnectionPointContainer)pSrcCpc;
+        }
+        
+        private void Add(Action<_ShockwaveEvents_SinkHelper> hold) {
+            if ((m_ConnectionPoint == null)) {
+                Guid iid = typeof(_ShockwaveEvents).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
+            }
+            _ShockwaveEvents_SinkHelper sink = new _ShockwaveEvents_SinkHelper();
+            hold(sink);
+            m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+            m_aEventSinkHelpers.Add(sink);
+        }
+        
+        private void Remove(Func<_ShockwaveEvents_SinkHelper, Delegate> held, Delegate value) {
+            _ShockwaveEvents_SinkHelper sink = m_aEventSinkHelpers.Find(s => ((held(s) != null) && held(s).Equals(value)));
+            if ((sink == null)) {
+                return;
+            }
+            m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+            m_aEventSinkHelpers.Remove(sink);
+            if ((m_aEventSinkHelpers.Count == 0)) {
+                m_ConnectionPoint = null;
+            }
+        }
+        
+        public event _ShockwaveEvents_ExternalEventEventHandler ExternalEvent {
+            add { Add(s => s.m_ExternalEventDelegate = value); }
+            remove { Remove(s => s.m_ExternalEventDelegate, value); }
+        }
+        
+        public event _ShockwaveEvents_ProgressEventHandler Progress {
+            add { Add(s => s.m_ProgressDelegate = value); }
+            remove { Remove(s => s.m_ProgressDelegate, value); }
+        }
+        
+        public event _ShockwaveEvents_ReadyStateChangeEventHandler ReadyStateChange {
+            add { Add(s => s.m_ReadyStateChangeDelegate = value); }
+            remove { Remove(s => s.m_ReadyStateChangeDelegate, value); }
+        }
+        
+        public event _ShockwaveEvents_SetStatusEventHandler SetStatus {
+            add { Add(s => s.m_SetStatusDelegate = value); }
+            remove { Remove(s => s.m_SetStatusDelegate, value); }
+        }
+        
+        public void Dispose() {
+            foreach (_ShockwaveEvents_SinkHelper sink in m_aEventSinkHelpers) {
+                m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+            }
+            m_aEventSinkHelpers.Clear();
+            m_ConnectionPoint = null;
+        }
+    }
+
+    /// <summary>
     /// Without an InterfaceType attribute this interface is treated as dual and is called through
     /// its vtable. Method order must match the native interface, so reordering or inserting members
     /// would send calls to the wrong slots.
@@ -160,6 +245,12 @@ namespace DIRECTORSHOCKWAVELib {
         [System.Runtime.InteropServices.DispIdAttribute(46)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string ShockwaveVersion([In()] [MarshalAs(UnmanagedType.BStr)] string Component);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("166B1BC8-3F9C-11CF-8075-444553540000")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ShockwaveCtlClass))]
+    public interface ShockwaveCtl : IShockwaveCtl, _ShockwaveEvents_Event {
     }
 
     /// <summary>
@@ -227,6 +318,19 @@ namespace DIRECTORSHOCKWAVELib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string ShockwaveVersion([In()] [MarshalAs(UnmanagedType.BStr)] string Component);
+
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ShockwaveEvents_ExternalEventEventHandler ExternalEvent;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ShockwaveEvents_ProgressEventHandler Progress;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ShockwaveEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ShockwaveEvents_SetStatusEventHandler SetStatus;
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -254,6 +358,12 @@ namespace DIRECTORSHOCKWAVELib {
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         new void SetInstallerProgress(int __MIDL__ISwInstallerCtl0001);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5E7E1E16-EDBF-4F68-85D6-CD8D4CA35A53")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SwInstallerCtlClass))]
+    public interface SwInstallerCtl : ISwInstallerCtl2 {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
