@@ -23,8 +23,8 @@ namespace DIRECTORSHOCKWAVELib {
     /// the control fires.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("166B1BC9-3F9C-11CF-8075-444553540000")]
     public interface _ShockwaveEvents {
         
@@ -46,7 +46,7 @@ namespace DIRECTORSHOCKWAVELib {
     }
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_ShockwaveEvents), typeof(_ShockwaveEvents_EventProvider))]
     public interface _ShockwaveEvents_Event {
         
@@ -199,7 +199,7 @@ namespace DIRECTORSHOCKWAVELib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("166B1BC8-3F9C-11CF-8075-444553540000")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IShockwaveCtl {
         
         [System.Runtime.InteropServices.DispIdAttribute(28)]
@@ -260,7 +260,7 @@ namespace DIRECTORSHOCKWAVELib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("DIRECTORSHOCKWAVELib._ShockwaveEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("233C1507-6A77-46A4-9443-F871F945D258")]
     public class ShockwaveCtlClass : IShockwaveCtl, ShockwaveCtl, _ShockwaveEvents_Event {
         
@@ -335,7 +335,7 @@ namespace DIRECTORSHOCKWAVELib {
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("644F7CB5-EE49-44FC-8587-FAA5EC7A2A3E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ISwInstallerCtl {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -347,7 +347,7 @@ namespace DIRECTORSHOCKWAVELib {
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5E7E1E16-EDBF-4F68-85D6-CD8D4CA35A53")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ISwInstallerCtl2 : ISwInstallerCtl {
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
@@ -368,7 +368,7 @@ namespace DIRECTORSHOCKWAVELib {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("4DB2E429-B905-479A-9EFF-F7CBD9FD52DE")]
     public class SwInstallerCtlClass : ISwInstallerCtl2, SwInstallerCtl, ISwInstallerCtl {
         
