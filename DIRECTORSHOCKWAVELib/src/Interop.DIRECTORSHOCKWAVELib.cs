@@ -76,36 +76,36 @@ namespace DIRECTORSHOCKWAVELib {
         
         public _ShockwaveEvents_SetStatusEventHandler m_SetStatusDelegate;
         
-        public void ExternalEvent(string a) {
+        public void ExternalEvent(string bstrEvent) {
             // The delegate is copied to a local first, so clearing the field between the null
             // check and the call cannot raise a NullReferenceException.
             _ShockwaveEvents_ExternalEventEventHandler dlg = m_ExternalEventDelegate;
             if ((dlg != null)) {
-                dlg(a);
+                dlg(bstrEvent);
                 return;
             }
         }
         
-        public void Progress(int a) {
+        public void Progress(int percentComplete) {
             _ShockwaveEvents_ProgressEventHandler dlg = m_ProgressDelegate;
             if ((dlg != null)) {
-                dlg(a);
+                dlg(percentComplete);
                 return;
             }
         }
         
-        public void ReadyStateChange(int a) {
+        public void ReadyStateChange(int newState) {
             _ShockwaveEvents_ReadyStateChangeEventHandler dlg = m_ReadyStateChangeDelegate;
             if ((dlg != null)) {
-                dlg(a);
+                dlg(newState);
                 return;
             }
         }
         
-        public void SetStatus(string a) {
+        public void SetStatus(string statusMsg) {
             _ShockwaveEvents_SetStatusEventHandler dlg = m_SetStatusDelegate;
             if ((dlg != null)) {
-                dlg(a);
+                dlg(statusMsg);
                 return;
             }
         }
