@@ -17,17 +17,17 @@ namespace AxDIRECTORSHOCKWAVELib {
         /// Same CLSID as the class attribute; AxHost creates the ActiveX control from it.
         /// </summary>
         public AxSwInstallerCtl() : base("4db2e429-b905-479a-9eff-f7cbd9fd52de") { }
-        public   virtual void SetInstallerMessage(string __MIDL__ISwInstallerCtl0000) {
+        public   virtual void SetInstallerMessage(string message) {
             // ocx is null until AttachInterfaces succeeds, so calls made before that throw.
             if (ocx == null) 
                 throw new AxHost.InvalidActiveXStateException("SetInstallerMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetInstallerMessage(__MIDL__ISwInstallerCtl0000);
+            ocx.SetInstallerMessage(message);
         }
 
-        public   virtual void SetInstallerProgress(Int32 __MIDL__ISwInstallerCtl0001) {
+        public   virtual void SetInstallerProgress(Int32 progress) {
             if (ocx == null) 
                 throw new AxHost.InvalidActiveXStateException("SetInstallerProgress", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetInstallerProgress(__MIDL__ISwInstallerCtl0001);
+            ocx.SetInstallerProgress(progress);
         }
 
         public   virtual void SetOfferInfoBitmap(string __MIDL__ISwInstallerCtl20000, Int32 __MIDL__ISwInstallerCtl20001) {

@@ -339,10 +339,10 @@ namespace DIRECTORSHOCKWAVELib {
     public interface ISwInstallerCtl {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        void SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string __MIDL__ISwInstallerCtl0000);
+        void SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string message);
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        void SetInstallerProgress(int __MIDL__ISwInstallerCtl0001);
+        void SetInstallerProgress(int progress);
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -354,10 +354,10 @@ namespace DIRECTORSHOCKWAVELib {
         void SetOfferInfoBitmap([MarshalAs(UnmanagedType.BStr)] string __MIDL__ISwInstallerCtl20000, int __MIDL__ISwInstallerCtl20001);
 
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        new void SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string __MIDL__ISwInstallerCtl0000);
+        new void SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string message);
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        new void SetInstallerProgress(int __MIDL__ISwInstallerCtl0001);
+        new void SetInstallerProgress(int progress);
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -378,20 +378,20 @@ namespace DIRECTORSHOCKWAVELib {
 
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string __MIDL__ISwInstallerCtl0000);
+        public virtual extern void SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string message);
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SetInstallerProgress(int __MIDL__ISwInstallerCtl0001);
+        public virtual extern void SetInstallerProgress(int progress);
         
         /// <summary>
         /// These explicit implementations handle calls made through an ISwInstallerCtl reference.
         /// The public members above serve calls made through the class or through ISwInstallerCtl2.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        extern void ISwInstallerCtl.SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string __MIDL__ISwInstallerCtl0000);
+        extern void ISwInstallerCtl.SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string message);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        extern void ISwInstallerCtl.SetInstallerProgress(int __MIDL__ISwInstallerCtl0001);
+        extern void ISwInstallerCtl.SetInstallerProgress(int progress);
     }
 }
