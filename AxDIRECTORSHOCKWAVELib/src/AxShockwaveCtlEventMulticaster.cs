@@ -35,26 +35,22 @@ namespace AxDIRECTORSHOCKWAVELib
 		/// </summary>
 		public virtual void ExternalEvent(string bstrEvent)
 		{
-			_ShockwaveEvents_ExternalEventEvent e = new _ShockwaveEvents_ExternalEventEvent(bstrEvent);
-			parent.RaiseOnExternalEvent(parent, e);
+			parent.RaiseOnExternalEvent(parent, new _ShockwaveEvents_ExternalEventEvent(bstrEvent));
 		}
 		
 		public virtual void Progress(int percentComplete)
 		{
-			_ShockwaveEvents_ProgressEvent e = new _ShockwaveEvents_ProgressEvent(percentComplete);
-			parent.RaiseOnProgress(parent, e);
+			parent.RaiseOnProgress(parent, new _ShockwaveEvents_ProgressEvent(percentComplete));
 		}
 		
 		public virtual void ReadyStateChange(int newState)
 		{
-			_ShockwaveEvents_ReadyStateChangeEvent e = new _ShockwaveEvents_ReadyStateChangeEvent(newState);
-			parent.RaiseOnReadyStateChange(parent, e);
+			parent.RaiseOnReadyStateChange(parent, new _ShockwaveEvents_ReadyStateChangeEvent(newState));
 		}
 		
 		public virtual void SetStatus(string statusMsg)
 		{
-			_ShockwaveEvents_SetStatusEvent e = new _ShockwaveEvents_SetStatusEvent(statusMsg);
-			parent.RaiseOnSetStatus(parent, e);
+			parent.RaiseOnSetStatus(parent, new _ShockwaveEvents_SetStatusEvent(statusMsg));
 		}
 		
 	}
